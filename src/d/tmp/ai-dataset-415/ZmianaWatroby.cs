@@ -1,0 +1,3 @@
+namespace Lormebex.JamaBrzuszna {
+public delegate void ModulyChanged();
+}
