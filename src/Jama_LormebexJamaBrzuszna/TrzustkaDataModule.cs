@@ -289,7 +289,7 @@ namespace Lormebex.JamaBrzuszna
           {
             render.Write (i + ".");
             render = dataList [i].FillRender (render);
-            if (i < dataList.Count - 1)
+            if (i < dataList.Count)
               render.Write (", ");
           }
           render.Write (".");

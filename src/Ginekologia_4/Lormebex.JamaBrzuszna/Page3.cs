@@ -4,7 +4,7 @@ namespace Lormebex.JamaBrzuszna
 	using System.Drawing;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using Lormebex.Gynecology;
+	using Lormebex.Ginekologia;
 	
 	public class Page3 : System.Windows.Forms.UserControl, IDataControl
 	{

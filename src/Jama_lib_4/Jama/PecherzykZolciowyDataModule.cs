@@ -183,7 +183,7 @@ namespace Lormebex.JamaBrzuszna
 					{
 						render.Write(i.ToString() + ".");
 						render = list[i].FillRender(render);
-						if (i < list.Count - 1)
+						if (i < list.Count)
 							render.Write(", ");
 					}
 				}

@@ -159,7 +159,7 @@ namespace Lormebex.JamaBrzuszna
 					{
 						render.Write(i.ToString() + ".");
 						render = list[i].FillRender(render);
-						if (i < list.Count - 1)
+						if (i < list.Count)
 							render.Write(", ");
 					}
 					render.Write(". ");

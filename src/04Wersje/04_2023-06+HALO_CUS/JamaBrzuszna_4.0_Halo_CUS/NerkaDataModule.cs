@@ -219,7 +219,7 @@ namespace Lormebex.JamaBrzuszna {
 				for (int i = 1; i <= zmiany_v.Count; i++) {
 					render.Write(i + ".");
 					render = zmiany_v[i].FillRender(render);
-					if (i < zmiany_v.Count - 1) {
+					if (i < zmiany_v.Count) {
 						render.Write(", ");
 					}
 				}
@@ -235,7 +235,7 @@ namespace Lormebex.JamaBrzuszna {
 				for (int i = 1; i <= zmiany_okolo_v.Count; i++) {
 					render.Write(i + ".");
 					render = zmiany_okolo_v[i].FillRender(render);
-					if (i < zmiany_okolo_v.Count - 1) {
+					if (i < zmiany_okolo_v.Count) {
 						render.Write(", ");
 					}
 				}

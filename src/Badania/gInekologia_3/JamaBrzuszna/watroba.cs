@@ -1,7 +1,7 @@
 using System.Text;
 using System.Windows.Forms;
 using Lormebex.Printing;
-using Lormebex.Jama;
+using Lormebex.JamaBrzuszna;
 
 namespace Lormebex.JamaBrzuszna {
 	// **************************** DATA MODULE ****************************** //

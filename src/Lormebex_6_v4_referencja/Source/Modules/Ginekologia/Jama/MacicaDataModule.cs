@@ -175,7 +175,7 @@ namespace Lormebex.JamaBrzuszna
 				base[PLYN_OB_KEY] =c.PlynCheck.Checked;
 				base[PLYN_KEY] = GetRadioData(c.PlynPanel);
 				base[PLYN_SZER_KEY] =c.Plyn.DoubleValue;
-				base[KOMENTARZ_ENDO_KEY] = c.Komentarz.Text;
+				base[KOMENTARZ_ENDO_KEY] = c.KomentarzEndo.Text;
 				
 				base[ECHOSTRUKTURA_KEY] = GetRadioData(c.EchostrukturaGroup);
 				base[INNA_ECHOSTRUKTURA_KEY] = c.InnaEchostruktura.Text;
