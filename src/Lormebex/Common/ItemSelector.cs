@@ -82,6 +82,7 @@ namespace Lormebex.Common
 			this.Controls.Add(this.RemoveButton);
 			this.Controls.Add(this.NextButton);
 			this.Controls.Add(this.PrevButton);
+			this.Font = new System.Drawing.Font("Arial", 6.75F);
 			this.Name = "ItemSelector";
 			this.Size = new System.Drawing.Size(176, 16);
 		}

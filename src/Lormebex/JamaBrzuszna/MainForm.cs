@@ -1,4 +1,5 @@
 using System;
+using System.Drawing.Printing;
 using System.Windows.Forms;
 using Lormebex.Printing;
 
@@ -174,7 +175,25 @@ namespace Lormebex.JamaBrzuszna
 		{
 			PrintPreviewDialog dialog = new PrintPreviewDialog();
 			dialog.Document = CreateRender();
+			foreach (Control control in dialog.Controls)
+			{
+				if (control is ToolBar)
+					((ToolBar) control).ButtonClick += new ToolBarButtonClickEventHandler(this.PrintButton_Click);
+			}
 			dialog.ShowDialog(this);
+		}
+
+		// Mono's PrintPreviewDialog leaves the print button of its ToolBar unimplemented
+		// and its preview leaves the document on a PreviewPrintController.
+		private void PrintButton_Click(object sender, ToolBarButtonClickEventArgs e)
+		{
+			ToolBar toolBar = (ToolBar) sender;
+			if (e.Button == toolBar.Buttons[0])
+			{
+				PrintDocument document = ((PrintPreviewDialog) toolBar.Parent).Document;
+				document.PrintController = new StandardPrintController();
+				document.Print();
+			}
 		}
 	}
 }

@@ -158,13 +158,13 @@ namespace Lormebex.JamaBrzuszna
 			this.BezZmianRadio.Text = "bez zmian";
 			this.NadnerczaGroup.Controls.Add(this.PowiekszoneRadio);
 			this.PowiekszoneRadio.Location = new Point(104, 40);
-			this.PowiekszoneRadio.Size = new Size(96, 24);
+			this.PowiekszoneRadio.Size = new Size(104, 24);
 			this.PowiekszoneRadio.Name = "PowiekszoneRadio";
 			this.PowiekszoneRadio.TabIndex = 7;
 			this.PowiekszoneRadio.Text = "powiększone";
 			this.NadnerczaGroup.Controls.Add(this.NieprawidlowosciNadnercza);
-			this.NieprawidlowosciNadnercza.Location = new Point(200, 42);
-			this.NieprawidlowosciNadnercza.Size = new Size(440, 20);
+			this.NieprawidlowosciNadnercza.Location = new Point(208, 42);
+			this.NieprawidlowosciNadnercza.Size = new Size(432, 20);
 			this.NieprawidlowosciNadnercza.Name = "NieprawidlowosciNadnercza";
 			this.NieprawidlowosciNadnercza.TabIndex = 8;
 			this.NadnerczaGroup.Controls.Add(this.PlynowaRadio);

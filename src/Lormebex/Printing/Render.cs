@@ -67,6 +67,9 @@ namespace Lormebex.Printing
 		{
 			base.OnPrintPage(e);
 			Graphics g = e.Graphics;
+			// Mono's printer surface (no clip bounds) takes the 1/100 inch units as points.
+			if (g.VisibleClipBounds.Width == 0)
+				g.ScaleTransform(0.72f, 0.72f);
 			RectangleF bounds = e.MarginBounds;
 			StringFormat format = StringFormat.GenericTypographic;
 			if (margin < 0)
@@ -87,7 +90,11 @@ namespace Lormebex.Printing
 				else if (o == SET_MARGIN)
 					margin = x;
 				else if (o == RESET_MARGIN)
+				{
+					if (x == margin)
+						x = bounds.Left;
 					margin = bounds.Left;
+				}
 				else
 				{
 					string[] words = ((string) o).Split(' ');
