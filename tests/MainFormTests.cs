@@ -1,3 +1,4 @@
+using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -25,6 +26,26 @@ namespace Lormebex.JamaBrzuszna.Tests
 				Assert.Contains("\nTrzustka\n", text);
 				Assert.DoesNotContain((TabPage) form.page5.Parent, form.tabControl.TabPages.Cast<TabPage>());
 				Assert.Contains((TabPage) form.page4.Parent, form.tabControl.TabPages.Cast<TabPage>());
+			}
+			finally
+			{
+				form.Close();
+			}
+		}
+
+		[Fact]
+		public void LongReportPrintsOnMorePages()
+		{
+			MainForm form = new MainForm();
+			form.Show();
+			try
+			{
+				form.page1.DaneFirmy.Text = string.Join("\r\n", Enumerable.Repeat("Przychodnia Zdrowie", 40));
+				Printing.Render render = form.CreateRender();
+				PreviewPrintController preview = new PreviewPrintController();
+				render.PrintController = preview;
+				render.Print();
+				Assert.Equal(2, preview.GetPreviewPageInfo().Length);
 			}
 			finally
 			{
