@@ -1,5 +1,7 @@
+using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -42,10 +44,23 @@ namespace Lormebex.JamaBrzuszna.Tests
 			{
 				form.page1.DaneFirmy.Text = string.Join("\r\n", Enumerable.Repeat("Przychodnia Zdrowie", 40));
 				Printing.Render render = form.CreateRender();
-				PreviewPrintController preview = new PreviewPrintController();
-				render.PrintController = preview;
-				render.Print();
-				Assert.Equal(2, preview.GetPreviewPageInfo().Length);
+				// Mono prints only to an installed printer: lay the pages out on bitmaps as Print would.
+				BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+				typeof(Printing.Render).GetMethod("OnBeginPrint", flags).Invoke(render, new object[] { new PrintEventArgs() });
+				int pages = 0;
+				PrintPageEventArgs page;
+				do
+				{
+					using (Bitmap bitmap = new Bitmap(850, 1100))
+					using (Graphics g = Graphics.FromImage(bitmap))
+					{
+						page = new PrintPageEventArgs(g, new Rectangle(100, 100, 650, 900), new Rectangle(0, 0, 850, 1100), null);
+						typeof(Printing.Render).GetMethod("OnPrintPage", flags).Invoke(render, new object[] { page });
+						pages++;
+					}
+				}
+				while (page.HasMorePages);
+				Assert.Equal(2, pages);
 			}
 			finally
 			{
@@ -105,4 +120,5 @@ namespace Lormebex.JamaBrzuszna.Tests
 			}
 		}
 	}
+
 }
