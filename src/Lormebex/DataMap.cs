@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Globalization;
 using System.Windows.Forms;
 using Lormebex.Common;
 
@@ -75,7 +74,7 @@ namespace Lormebex
 				else if (e.Type == typeof(string))
 					e.Control.Text = module.GetString(e.Key);
 				else if (e.Type == typeof(double))
-					e.Control.Text = module.GetDouble(e.Key).ToString(CultureInfo.InvariantCulture);
+					module.SetNumeric(e.Key, (NumericTextBox) e.Control);
 				else if (e.Type == typeof(int) && e.Control is ComboBox)
 					((ComboBox) e.Control).SelectedIndex = module.GetInt(e.Key);
 				else if (e.Type == typeof(int))
