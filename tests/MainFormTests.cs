@@ -49,17 +49,20 @@ namespace Lormebex.JamaBrzuszna.Tests
 				typeof(Printing.Render).GetMethod("OnBeginPrint", flags).Invoke(render, new object[] { new PrintEventArgs() });
 				int pages = 0;
 				PrintPageEventArgs page;
-				do
+				// Like Mono's printer surface: one Graphics for every page, with no clip bounds.
+				using (Bitmap bitmap = new Bitmap(850, 1100))
+				using (Graphics g = Graphics.FromImage(bitmap))
 				{
-					using (Bitmap bitmap = new Bitmap(850, 1100))
-					using (Graphics g = Graphics.FromImage(bitmap))
+					g.SetClip(Rectangle.Empty);
+					do
 					{
 						page = new PrintPageEventArgs(g, new Rectangle(100, 100, 650, 900), new Rectangle(0, 0, 850, 1100), null);
 						typeof(Printing.Render).GetMethod("OnPrintPage", flags).Invoke(render, new object[] { page });
 						pages++;
+						Assert.Equal(0.72f, g.Transform.Elements[0], 3);
 					}
+					while (page.HasMorePages);
 				}
-				while (page.HasMorePages);
 				Assert.Equal(2, pages);
 			}
 			finally

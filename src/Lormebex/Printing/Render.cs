@@ -67,11 +67,13 @@ namespace Lormebex.Printing
 		{
 			base.OnPrintPage(e);
 			Graphics g = e.Graphics;
+			g.ResetTransform();
 			// Mono's printer surface (no clip bounds) takes the 1/100 inch units as points.
 			if (g.VisibleClipBounds.Width == 0)
 				g.ScaleTransform(0.72f, 0.72f);
 			RectangleF bounds = e.MarginBounds;
 			StringFormat format = StringFormat.GenericTypographic;
+			format.FormatFlags |= StringFormatFlags.MeasureTrailingSpaces;
 			if (margin < 0)
 				margin = bounds.Left;
 			x = margin;
