@@ -39,9 +39,11 @@ namespace Lormebex.JamaBrzuszna.Tests
 				string text = form.CreateRender().ToString();
 				Assert.Contains("Wielkość: powiększona w całości, wymiary: głowa 35 mm, trzon 25 mm, ogon 30 mm. ", text);
 				Assert.Contains("Echogeniczność: obniżona, ze zwłóknieniami w obrębie trzonu. ", text);
-				Assert.Contains("Przewód Wirsunga: poszerzony odcinkowo, równomiernie, szerokość maksymalna 4 mm. ", text);
+				Assert.Contains("Przewód Wirsunga: poszerzony odcinkowo, równomiernie, szerokość maksymalna 4 mm, przebieg: regularny, światło: prawidłowe. ", text);
 				Assert.Contains("Zmiany ogniskowe: liczba: 2: 1.wielkość 12 mm x 10 mm, lokalizacja głowa, 2.wielkość 8 mm x 6 mm, lokalizacja ogon.", text);
 				Assert.Contains("Wnioski diagnostyczne zmiana ogniskowa lita, charakter podejrzany", text);
+				p.NiewidocznyRadio.Checked = true;
+				Assert.Contains("Przewód Wirsunga: niewidoczny. ", form.CreateRender().ToString());
 				p.UsunietaRadio.Checked = true;
 				p.GlowyCheck.Checked = true;
 				p.OgonaCheck.Checked = true;

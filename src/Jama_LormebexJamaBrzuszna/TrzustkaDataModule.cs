@@ -245,7 +245,7 @@ namespace Lormebex.JamaBrzuszna
           if (!EmptyVal (WIRSUNG_SZEROKOSC_KEY))
             render.Write (", szerokość maksymalna " + GetDouble (WIRSUNG_SZEROKOSC_KEY).ToString (INV) + "\u00A0mm");
         }
-        if (cmb == 2)
+        if (cmb == 1 || cmb == 3)
         {
           render.Write (", przebieg: ");
           cmb = GetInt (WIRSUNG_PRZEBIEG_KEY);

@@ -181,6 +181,8 @@ namespace Lormebex.JamaBrzuszna
 					((ToolBar) control).ButtonClick += new ToolBarButtonClickEventHandler(this.PrintButton_Click);
 			}
 			dialog.ShowDialog(this);
+			dialog.Document.Dispose();
+			dialog.Dispose();
 		}
 
 		// Mono's PrintPreviewDialog leaves the print button of its ToolBar unimplemented

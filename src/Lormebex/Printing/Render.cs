@@ -112,6 +112,7 @@ namespace Lormebex.Printing
 						if (y + height > bounds.Bottom)
 						{
 							e.HasMorePages = true;
+							format.Dispose();
 							return;
 						}
 						g.DrawString(w, font, Brushes.Black, x, y, format);
@@ -121,6 +122,7 @@ namespace Lormebex.Printing
 					}
 				}
 			}
+			format.Dispose();
 			e.HasMorePages = false;
 		}
 	}

@@ -640,7 +640,7 @@ namespace Lormebex.JamaBrzuszna
 			}
 			else
 			{
-				EndometruimGroup.Enabled = true;
+				EndometruimGroup.Enabled = checkBoxEndometrium.Checked;
 			}
 		}
 
@@ -651,7 +651,7 @@ namespace Lormebex.JamaBrzuszna
 
 		private void checkBoxEndometrium_CheckedChanged(object sender, System.EventArgs e)
 		{
-			EndometruimGroup.Enabled = checkBoxEndometrium.Checked;
+			EndometruimGroup.Enabled = checkBoxEndometrium.Checked && !StanPoUsunieciuMacicyCheckBox.Checked;
 		}
 	}
 }
