@@ -24,7 +24,7 @@ namespace Lormebex.JamaBrzuszna.Tests
 				NieprawidlowaStruktura s = p.NieprawidlowaStruktura;
 				s.WielkoscX.Text = "12";
 				s.WielkoscY.Text = "8";
-				s.PosredniaRadio.Checked = true;
+				s.HipoechogenicznaRadio.Checked = true;
 				s.ZatarteRadio.Checked = true;
 				s.NaciekanieTakRadio.Checked = true;
 				p.StrukturaSelector.AddButton.PerformClick();

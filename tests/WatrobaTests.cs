@@ -36,7 +36,7 @@ namespace Lormebex.JamaBrzuszna.Tests
 				z.WielkoscX.Text = "8";
 				z.WielkoscY.Text = "6";
 				p3.ZmianaOgniskowaWniosekRadio.Checked = true;
-				p3.LitaRadio.Checked = true;
+				p3.LitaCheckBox.Checked = true;
 				p3.PodejrzanyRadio.Checked = true;
 				string text = form.CreateRender().ToString();
 				int start = text.IndexOf("Wątroba\n");

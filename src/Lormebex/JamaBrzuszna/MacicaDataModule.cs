@@ -22,7 +22,7 @@ namespace Lormebex.JamaBrzuszna
 		public static readonly string SZEROKOSC_TRZON_KEY2 = "szer_trzon2";
 		public static readonly string OBJETOSC_KEY2 = "objetosc2";
 
-		public static readonly string WIElKOSC_RODZ_KEY = "wielkosc_rodz";
+		public static readonly string WIELKOSC_RODZ_KEY = "wielkosc_rodz";
 		public static readonly string BUDOWA_ECHOGEN_KEY = "bud_echogen";
 		public static readonly string OBRYS_TRZONU_KEY = "obrys_trzonu";
 		public static readonly string ADENOMIOZA_KEY ="adenomioza";
@@ -79,7 +79,7 @@ namespace Lormebex.JamaBrzuszna
 			base[AP_TRZON_KEY2] = 0.0;
 			base[SZEROKOSC_TRZON_KEY2] = 0.0;
 	
-			base[WIElKOSC_RODZ_KEY] = 1;
+			base[WIELKOSC_RODZ_KEY] = 1;
 			base[BUDOWA_ECHOGEN_KEY] = 1;
 			base[OBRYS_TRZONU_KEY] = 1;
 			base[ADENOMIOZA_KEY] = false;
@@ -158,7 +158,7 @@ namespace Lormebex.JamaBrzuszna
 				base[OBJETOSC_KEY] = c.Objetosc.Text;
 				base[OBJETOSC_KEY2] = c.objetosc2.Text;
 				base[TOTALNE_KEY] = GetRadioData(c.UsuniecieGroup);
-				base[WIElKOSC_RODZ_KEY] =GetRadioData(c.WielkoscTrzonuGroup);
+				base[WIELKOSC_RODZ_KEY] =GetRadioData(c.WielkoscTrzonuGroup);
 				
 				base[BUDOWA_ECHOGEN_KEY] = GetRadioData(c.EchogenPanel);
 			
@@ -229,7 +229,7 @@ namespace Lormebex.JamaBrzuszna
 				c.Objetosc.Text = GetString(OBJETOSC_KEY);
 				c.objetosc2.Text = GetString(OBJETOSC_KEY2);
 				SetRadioData(TOTALNE_KEY, c.UsuniecieGroup);
-				SetRadioData(WIElKOSC_RODZ_KEY, c.WielkoscTrzonuGroup);
+				SetRadioData(WIELKOSC_RODZ_KEY, c.WielkoscTrzonuGroup);
 				SetRadioData(BUDOWA_ECHOGEN_KEY, c.EchogenPanel);
 				SetRadioData(OBRYS_TRZONU_KEY, c.ObrysTrzonuPanel);
 				c.Adenomioza.Checked = GetBool(ADENOMIOZA_KEY);
@@ -367,7 +367,7 @@ namespace Lormebex.JamaBrzuszna
 					if(!EmptyVal(SZEROKOSC_TRZON_KEY2)) { render.Write("szerokość "); render.Write(GetDouble(SZEROKOSC_TRZON_KEY2).ToString(INV)+"\u00A0mm"); }
 					if(!EmptyVal(OBJETOSC_KEY2)) render.Write(", objętość "+GetString(OBJETOSC_KEY2)+"\u00A0cm³");
 				}
-				budowa = GetInt(WIElKOSC_RODZ_KEY);
+				budowa = GetInt(WIELKOSC_RODZ_KEY);
 				
 				if(!EmptyAll(new string[] { DLUGOSC_TRZON_KEY, SZEROKOSC_TRZON_KEY, AP_TRZON_KEY })) render.Write(", ");
 				if(budowa == 1) render.Write("prawidłowa");

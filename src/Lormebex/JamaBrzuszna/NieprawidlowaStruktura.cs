@@ -20,7 +20,7 @@ namespace Lormebex.JamaBrzuszna
 		public Lormebex.Common.NumericTextBox WielkoscY;
 		public System.Windows.Forms.TextBox Polozenie;
 		public System.Windows.Forms.GroupBox EchogenicznoscGroup;
-		public System.Windows.Forms.RadioButton PosredniaRadio;
+		public System.Windows.Forms.RadioButton HipoechogenicznaRadio;
 		public System.Windows.Forms.RadioButton PodwyzszonaRadio;
 		public System.Windows.Forms.GroupBox ObrysyGroup;
 		public System.Windows.Forms.RadioButton ZatarteRadio;
@@ -71,7 +71,7 @@ namespace Lormebex.JamaBrzuszna
 			this.label5 = new System.Windows.Forms.Label();
 			this.radioButton2 = new System.Windows.Forms.RadioButton();
 			this.radioButton1 = new System.Windows.Forms.RadioButton();
-			this.PosredniaRadio = new System.Windows.Forms.RadioButton();
+			this.HipoechogenicznaRadio = new System.Windows.Forms.RadioButton();
 			this.PodwyzszonaRadio = new System.Windows.Forms.RadioButton();
 			this.Komentarz = new System.Windows.Forms.TextBox();
 			this.ObrysyGroup = new System.Windows.Forms.GroupBox();
@@ -167,7 +167,7 @@ namespace Lormebex.JamaBrzuszna
 			this.EchogenicznoscGroup.Controls.Add(this.label5);
 			this.EchogenicznoscGroup.Controls.Add(this.radioButton2);
 			this.EchogenicznoscGroup.Controls.Add(this.radioButton1);
-			this.EchogenicznoscGroup.Controls.Add(this.PosredniaRadio);
+			this.EchogenicznoscGroup.Controls.Add(this.HipoechogenicznaRadio);
 			this.EchogenicznoscGroup.Controls.Add(this.PodwyzszonaRadio);
 			this.EchogenicznoscGroup.Controls.Add(this.Komentarz);
 			this.EchogenicznoscGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
@@ -214,16 +214,16 @@ namespace Lormebex.JamaBrzuszna
 			this.radioButton1.TabIndex = 2;
 			this.radioButton1.Text = "normoechogeniczna";
 			// 
-			// PosredniaRadio
+			// HipoechogenicznaRadio
 			// 
-			this.PosredniaRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.PosredniaRadio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
-			this.PosredniaRadio.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.PosredniaRadio.Location = new System.Drawing.Point(136, 16);
-			this.PosredniaRadio.Name = "PosredniaRadio";
-			this.PosredniaRadio.Size = new System.Drawing.Size(112, 24);
-			this.PosredniaRadio.TabIndex = 1;
-			this.PosredniaRadio.Text = "hipoechogeniczna";
+			this.HipoechogenicznaRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.HipoechogenicznaRadio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.HipoechogenicznaRadio.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.HipoechogenicznaRadio.Location = new System.Drawing.Point(136, 16);
+			this.HipoechogenicznaRadio.Name = "HipoechogenicznaRadio";
+			this.HipoechogenicznaRadio.Size = new System.Drawing.Size(112, 24);
+			this.HipoechogenicznaRadio.TabIndex = 1;
+			this.HipoechogenicznaRadio.Text = "hipoechogeniczna";
 			// 
 			// PodwyzszonaRadio
 			// 

@@ -13,7 +13,7 @@ namespace Lormebex.JamaBrzuszna
 		public RadioButton LozaNaciekRadio;
 		public RadioButton LozaLitaRadio;
 		public TextBox CholeKomentarz;
-		public GroupBox WIelkoscGroup;
+		public GroupBox WielkoscGroup;
 		public RadioButton PrawidlowyRadio;
 		public RadioButton PowiekszonyRadio;
 		public RadioButton ZmniejszonyRadio;
@@ -69,7 +69,7 @@ namespace Lormebex.JamaBrzuszna
 			this.LozaLitaRadio = new RadioButton();
 			this.label1 = new Label();
 			this.CholeKomentarz = new TextBox();
-			this.WIelkoscGroup = new GroupBox();
+			this.WielkoscGroup = new GroupBox();
 			this.PrawidlowyRadio = new RadioButton();
 			this.PowiekszonyRadio = new RadioButton();
 			this.ZmniejszonyRadio = new RadioButton();
@@ -146,12 +146,12 @@ namespace Lormebex.JamaBrzuszna
 			this.CholeKomentarz.Size = new Size(496, 20);
 			this.CholeKomentarz.Name = "CholeKomentarz";
 			this.CholeKomentarz.TabIndex = 4;
-			this.WIelkoscGroup.Controls.AddRange(new Control[] { this.PrawidlowyRadio, this.PowiekszonyRadio, this.ZmniejszonyRadio, this.ObkurczonyRadio, this.label2, this.Dlugosc, this.label3, this.Szerokosc, this.label4 });
-			this.WIelkoscGroup.Location = new Point(0, 88);
-			this.WIelkoscGroup.Size = new Size(584, 72);
-			this.WIelkoscGroup.Name = "WIelkoscGroup";
-			this.WIelkoscGroup.TabIndex = 2;
-			this.WIelkoscGroup.Text = "Wielkość";
+			this.WielkoscGroup.Controls.AddRange(new Control[] { this.PrawidlowyRadio, this.PowiekszonyRadio, this.ZmniejszonyRadio, this.ObkurczonyRadio, this.label2, this.Dlugosc, this.label3, this.Szerokosc, this.label4 });
+			this.WielkoscGroup.Location = new Point(0, 88);
+			this.WielkoscGroup.Size = new Size(584, 72);
+			this.WielkoscGroup.Name = "WielkoscGroup";
+			this.WielkoscGroup.TabIndex = 2;
+			this.WielkoscGroup.Text = "Wielkość";
 			this.PrawidlowyRadio.Location = new Point(8, 16);
 			this.PrawidlowyRadio.Size = new Size(96, 24);
 			this.PrawidlowyRadio.Name = "PrawidlowyRadio";
@@ -334,7 +334,7 @@ namespace Lormebex.JamaBrzuszna
 			this.InneWnioski.Size = new Size(512, 20);
 			this.InneWnioski.Name = "InneWnioski";
 			this.InneWnioski.TabIndex = 7;
-			this.Controls.AddRange(new Control[] { this.CholeCheckBox, this.CholeGroup, this.WIelkoscGroup, this.ScianaGroup, this.OkolicaGroup, this.ZawartoscGroup, this.WnioskiGroup });
+			this.Controls.AddRange(new Control[] { this.CholeCheckBox, this.CholeGroup, this.WielkoscGroup, this.ScianaGroup, this.OkolicaGroup, this.ZawartoscGroup, this.WnioskiGroup });
 			this.Name = "Page13";
 			this.Size = new Size(592, 616);
 		}

@@ -17,8 +17,8 @@ namespace Lormebex.JamaBrzuszna
 		public  System.Windows.Forms.RadioButton PodejrzanyRadio;
 		public  System.Windows.Forms.RadioButton LagodnyRadio;
 		private System.Windows.Forms.Label label10;
-		public  System.Windows.Forms.CheckBox LitaRadio;
-		public  System.Windows.Forms.CheckBox TorbielowataRadio;
+		public  System.Windows.Forms.CheckBox LitaCheckBox;
+		public  System.Windows.Forms.CheckBox TorbielowataCheckBox;
 		public  System.Windows.Forms.RadioButton ZmianaOgniskowaWniosekRadio;
 		public  System.Windows.Forms.RadioButton ZmienionaRadio;
 		public  System.Windows.Forms.RadioButton ZmniejszonaRadio;
@@ -74,8 +74,8 @@ namespace Lormebex.JamaBrzuszna
 			this.PodejrzanyRadio = new System.Windows.Forms.RadioButton();
 			this.LagodnyRadio = new System.Windows.Forms.RadioButton();
 			this.label10 = new System.Windows.Forms.Label();
-			this.LitaRadio = new System.Windows.Forms.CheckBox();
-			this.TorbielowataRadio = new System.Windows.Forms.CheckBox();
+			this.LitaCheckBox = new System.Windows.Forms.CheckBox();
+			this.TorbielowataCheckBox = new System.Windows.Forms.CheckBox();
 			this.ZmianyGroup = new System.Windows.Forms.GroupBox();
 			this.radioButton3 = new System.Windows.Forms.RadioButton();
 			this.radioButton2 = new System.Windows.Forms.RadioButton();
@@ -207,8 +207,8 @@ namespace Lormebex.JamaBrzuszna
 			// 
 			this.ZmianaWniosekGroup.Controls.Add(this.CharakterPanel);
 			this.ZmianaWniosekGroup.Controls.Add(this.label10);
-			this.ZmianaWniosekGroup.Controls.Add(this.LitaRadio);
-			this.ZmianaWniosekGroup.Controls.Add(this.TorbielowataRadio);
+			this.ZmianaWniosekGroup.Controls.Add(this.LitaCheckBox);
+			this.ZmianaWniosekGroup.Controls.Add(this.TorbielowataCheckBox);
 			this.ZmianaWniosekGroup.Enabled = false;
 			this.ZmianaWniosekGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.ZmianaWniosekGroup.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
@@ -257,23 +257,23 @@ namespace Lormebex.JamaBrzuszna
 			this.label10.TabIndex = 2;
 			this.label10.Text = "charakter";
 			// 
-			// LitaRadio
+			// LitaCheckBox
 			// 
-			this.LitaRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.LitaRadio.Location = new System.Drawing.Point(96, 8);
-			this.LitaRadio.Name = "LitaRadio";
-			this.LitaRadio.Size = new System.Drawing.Size(40, 24);
-			this.LitaRadio.TabIndex = 1;
-			this.LitaRadio.Text = "lita";
+			this.LitaCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.LitaCheckBox.Location = new System.Drawing.Point(96, 8);
+			this.LitaCheckBox.Name = "LitaCheckBox";
+			this.LitaCheckBox.Size = new System.Drawing.Size(40, 24);
+			this.LitaCheckBox.TabIndex = 1;
+			this.LitaCheckBox.Text = "lita";
 			// 
-			// TorbielowataRadio
+			// TorbielowataCheckBox
 			// 
-			this.TorbielowataRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.TorbielowataRadio.Location = new System.Drawing.Point(8, 8);
-			this.TorbielowataRadio.Name = "TorbielowataRadio";
-			this.TorbielowataRadio.Size = new System.Drawing.Size(88, 24);
-			this.TorbielowataRadio.TabIndex = 0;
-			this.TorbielowataRadio.Text = "torbielowata";
+			this.TorbielowataCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.TorbielowataCheckBox.Location = new System.Drawing.Point(8, 8);
+			this.TorbielowataCheckBox.Name = "TorbielowataCheckBox";
+			this.TorbielowataCheckBox.Size = new System.Drawing.Size(88, 24);
+			this.TorbielowataCheckBox.TabIndex = 0;
+			this.TorbielowataCheckBox.Text = "torbielowata";
 			// 
 			// ZmianyGroup
 			// 

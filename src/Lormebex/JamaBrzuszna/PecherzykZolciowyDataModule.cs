@@ -43,7 +43,7 @@ namespace Lormebex.JamaBrzuszna
 				this[CHOLE_KEY] = page.CholeCheckBox.Checked;
 				this[LOZA_KEY] = GetRadioData(page.CholeGroup);
 				this[LOZA_KOMENT_KEY] = page.CholeKomentarz.Text;
-				this[WIELKOSC_KEY] = GetRadioData(page.WIelkoscGroup);
+				this[WIELKOSC_KEY] = GetRadioData(page.WielkoscGroup);
 				this[DLUGOSC_KEY] = page.Dlugosc.DoubleValue;
 				this[SZEROKOSC_KEY] = page.Szerokosc.DoubleValue;
 				this[SCIANA_KEY] = GetRadioData(page.ScianaGroup);
@@ -69,7 +69,7 @@ namespace Lormebex.JamaBrzuszna
 				page.CholeCheckBox.Checked = GetBool(CHOLE_KEY);
 				SetRadioData(LOZA_KEY, page.CholeGroup);
 				page.CholeKomentarz.Text = GetString(LOZA_KOMENT_KEY);
-				SetRadioData(WIELKOSC_KEY, page.WIelkoscGroup);
+				SetRadioData(WIELKOSC_KEY, page.WielkoscGroup);
 				page.Dlugosc.Text = GetDouble(DLUGOSC_KEY).ToString(INV);
 				page.Szerokosc.Text = GetDouble(SZEROKOSC_KEY).ToString(INV);
 				SetRadioData(SCIANA_KEY, page.ScianaGroup);

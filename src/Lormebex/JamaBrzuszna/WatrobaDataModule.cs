@@ -21,7 +21,7 @@ namespace Lormebex.JamaBrzuszna {
 		public static readonly string PIEN_KEY = "pien";
 		public static readonly string PIEN_NIEPRAWIDLOWY_KEY = "pien_niep";
 
-		public static readonly string ZOLCIOWY_KEY_KEY = "zolc";
+		public static readonly string ZOLCIOWY_KEY = "zolc";
 		public static readonly string ZOLCIOWY_SRED_KEY = "zolc_sred";
 		public static readonly string ZOLCIOWY_KOMENT_KEY = "zolc_koment";
 		
@@ -60,7 +60,7 @@ namespace Lormebex.JamaBrzuszna {
 		public static readonly string WYMIARY_PLAT_OB_KEY = "wymiary_plat_ob";
 
 		public static readonly string INNA_WIELKOSC_KEY = "inna_wielkosc";
-		public static readonly string INNY_PLAY_KEY = "inny_plat";
+		public static readonly string INNY_PLAT_KEY = "inny_plat";
 
 		public WatrobaDataModule()
 		{
@@ -88,7 +88,7 @@ namespace Lormebex.JamaBrzuszna {
 				map.Register(PIEN_KEY, panel.PienGroup, typeof(RadioButton));
 				map.Register(PIEN_NIEPRAWIDLOWY_KEY, panel.NieprawidlowyPien, typeof(string));			
 			
-				map.Register(ZOLCIOWY_KEY_KEY, panel.ZolciowyGroup, typeof(RadioButton));
+				map.Register(ZOLCIOWY_KEY, panel.ZolciowyGroup, typeof(RadioButton));
 				map.Register(ZOLCIOWY_SRED_KEY, panel.SrednicaZolciowy, typeof(int));
 				map.Register(ZOLCIOWY_KOMENT_KEY, panel.NieprawidlowosciZolciowy, typeof(string));
 			
@@ -117,7 +117,7 @@ namespace Lormebex.JamaBrzuszna {
 				map.Register(WYMIARY_PLAT_KEY, panel.WymiaryPlat, typeof(string));
 
 				map.Register(INNA_WIELKOSC_KEY, panel.InnaWielkosc, typeof(string));
-				map.Register(INNY_PLAY_KEY, panel.InnyPlat, typeof(string));
+				map.Register(INNY_PLAT_KEY, panel.InnyPlat, typeof(string));
 			}
 
 			if (control is Page3)
@@ -158,7 +158,7 @@ namespace Lormebex.JamaBrzuszna {
 			this[PIEN_KEY] = 1;
 			this[PIEN_NIEPRAWIDLOWY_KEY] = "";
 
-			this[ZOLCIOWY_KEY_KEY] = 1;
+			this[ZOLCIOWY_KEY] = 1;
 			this[ZOLCIOWY_SRED_KEY] = 0.0;
 			this[ZOLCIOWY_KOMENT_KEY] = "";
 
@@ -197,7 +197,7 @@ namespace Lormebex.JamaBrzuszna {
 			this[WYMIARY_PLAT_KEY] = "";
 			
 			this[INNA_WIELKOSC_KEY] = "";
-			this[INNY_PLAY_KEY] = "";
+			this[INNY_PLAT_KEY] = "";
 		} 
 
 		 public override void GetData(Control control)
@@ -286,7 +286,7 @@ namespace Lormebex.JamaBrzuszna {
 
 			 // PRZEWOD ZOLCIOWY WSPOLNY
 			 render.Write("Przewód żółciowy wspólny: ");
-			 pom = GetInt(ZOLCIOWY_KEY_KEY);
+			 pom = GetInt(ZOLCIOWY_KEY);
 			 if (pom == 1) render.Write("nieposzerzony");
 			 if (pom == 2)
 			 {
@@ -347,7 +347,7 @@ namespace Lormebex.JamaBrzuszna {
 				 render.Font(Render.DefaultFont);
 				 render.Write(", CL/RL: " + GetDouble(CLRL_KEY).ToString(INV));
 			 }
-			 if (pom == 3) render.Write(GetString(INNY_PLAY_KEY));
+			 if (pom == 3) render.Write(GetString(INNY_PLAT_KEY));
 
 			 if (GetBool(WYMIARY_PLAT_OB_KEY))
 			 {

@@ -45,42 +45,42 @@ public class ZmianaWatrobyDataModule : AbstractDataModule {
 	
 	 public override void GetData(Control control) {
 		 if(control is ZmianaWatroby) {
-			 ZmianaWatroby ap = (ZmianaWatroby)control;
-			 this[KSZTALT_KEY] = ap.Ksztalt.Text;
-			 this[WYMIARY_X_KEY] = ap.WielkoscX.DoubleValue; 
-			 this[WYMIARY_Y_KEY] = ap.WielkoscY.DoubleValue; 
-			 this[HALO_KEY] = GetRadioData(ap.HaloGroup);
-			 this[LOKALIZACJA_KEY] = GetRadioData(ap.LokalizacjaGroup);
-			 this[LOKALIZACJA_L_KEY] = GetRadioData(ap.PlatLewyPanel);
-			 this[LOKALIZACJA_LP_KEY] = GetRadioData(ap.CzescPrzedniaPanel);
-			 this[LOKALIZACJA_LT_KEY] = GetRadioData(ap.CzescTylnaPanel);
-			 this[LOKALIZACJA_P_KEY] = GetRadioData(ap.PlatPrawyPanel);
-			 this[LOKALIZACJA_PB_KEY] = GetRadioData(ap.CzescBocznaPanel);
-			 this[LOKALIZACJA_PP_KEY] = GetRadioData(ap.CzescPrzysrodkowaPanel);
-			 this[LOKALIZACJA_KOMENT_KEY] = ap.LokalizacjaKomentarz.Text;
-			 this[ECHOGENICZNOSC_KEY] = GetRadioData(ap.EchogenicznoscGroup);
-			 this[INNA_ECHOGENICZNOSC_KEY] = ap.InnaEchogenicznosc.Text;
+			 ZmianaWatroby ctl = (ZmianaWatroby)control;
+			 this[KSZTALT_KEY] = ctl.Ksztalt.Text;
+			 this[WYMIARY_X_KEY] = ctl.WielkoscX.DoubleValue; 
+			 this[WYMIARY_Y_KEY] = ctl.WielkoscY.DoubleValue; 
+			 this[HALO_KEY] = GetRadioData(ctl.HaloGroup);
+			 this[LOKALIZACJA_KEY] = GetRadioData(ctl.LokalizacjaGroup);
+			 this[LOKALIZACJA_L_KEY] = GetRadioData(ctl.PlatLewyPanel);
+			 this[LOKALIZACJA_LP_KEY] = GetRadioData(ctl.CzescPrzedniaPanel);
+			 this[LOKALIZACJA_LT_KEY] = GetRadioData(ctl.CzescTylnaPanel);
+			 this[LOKALIZACJA_P_KEY] = GetRadioData(ctl.PlatPrawyPanel);
+			 this[LOKALIZACJA_PB_KEY] = GetRadioData(ctl.CzescBocznaPanel);
+			 this[LOKALIZACJA_PP_KEY] = GetRadioData(ctl.CzescPrzysrodkowaPanel);
+			 this[LOKALIZACJA_KOMENT_KEY] = ctl.LokalizacjaKomentarz.Text;
+			 this[ECHOGENICZNOSC_KEY] = GetRadioData(ctl.EchogenicznoscGroup);
+			 this[INNA_ECHOGENICZNOSC_KEY] = ctl.InnaEchogenicznosc.Text;
 		 }
 	 }
 	
 	
 	public override void SetData(Control control) {
 		if(control is ZmianaWatroby) {
-			 ZmianaWatroby ap = (ZmianaWatroby)control;
-			ap.Ksztalt.Text = this.GetString(KSZTALT_KEY);
-			ap.WielkoscX.Text = GetDouble(WYMIARY_X_KEY).ToString(INV);
-			ap.WielkoscY.Text = GetDouble(WYMIARY_Y_KEY).ToString(INV);
-			SetRadioData(HALO_KEY, ap.HaloGroup);
-			this.SetRadioData(this.GetInt(LOKALIZACJA_KEY), ap.LokalizacjaGroup);
-			this.SetRadioData(this.GetInt(LOKALIZACJA_L_KEY), ap.PlatLewyPanel);
-			this.SetRadioData(LOKALIZACJA_LP_KEY, ap.CzescPrzedniaPanel);
-			this.SetRadioData(LOKALIZACJA_LT_KEY, ap.CzescTylnaPanel);
-			this.SetRadioData(this.GetInt(LOKALIZACJA_P_KEY), ap.PlatPrawyPanel);
-			this.SetRadioData(LOKALIZACJA_PB_KEY, ap.CzescBocznaPanel);
-			this.SetRadioData(LOKALIZACJA_PP_KEY, ap.CzescPrzysrodkowaPanel);
-			ap.LokalizacjaKomentarz.Text = this.GetString(LOKALIZACJA_KOMENT_KEY);
-			this.SetRadioData(this.GetInt(ECHOGENICZNOSC_KEY), ap.EchogenicznoscGroup);
-			ap.InnaEchogenicznosc.Text= this.GetString(INNA_ECHOGENICZNOSC_KEY);
+			 ZmianaWatroby ctl = (ZmianaWatroby)control;
+			ctl.Ksztalt.Text = this.GetString(KSZTALT_KEY);
+			ctl.WielkoscX.Text = GetDouble(WYMIARY_X_KEY).ToString(INV);
+			ctl.WielkoscY.Text = GetDouble(WYMIARY_Y_KEY).ToString(INV);
+			SetRadioData(HALO_KEY, ctl.HaloGroup);
+			this.SetRadioData(this.GetInt(LOKALIZACJA_KEY), ctl.LokalizacjaGroup);
+			this.SetRadioData(this.GetInt(LOKALIZACJA_L_KEY), ctl.PlatLewyPanel);
+			this.SetRadioData(LOKALIZACJA_LP_KEY, ctl.CzescPrzedniaPanel);
+			this.SetRadioData(LOKALIZACJA_LT_KEY, ctl.CzescTylnaPanel);
+			this.SetRadioData(this.GetInt(LOKALIZACJA_P_KEY), ctl.PlatPrawyPanel);
+			this.SetRadioData(LOKALIZACJA_PB_KEY, ctl.CzescBocznaPanel);
+			this.SetRadioData(LOKALIZACJA_PP_KEY, ctl.CzescPrzysrodkowaPanel);
+			ctl.LokalizacjaKomentarz.Text = this.GetString(LOKALIZACJA_KOMENT_KEY);
+			this.SetRadioData(this.GetInt(ECHOGENICZNOSC_KEY), ctl.EchogenicznoscGroup);
+			ctl.InnaEchogenicznosc.Text= this.GetString(INNA_ECHOGENICZNOSC_KEY);
 		}
 	}
 	
