@@ -82,14 +82,12 @@ namespace Lormebex.JamaBrzuszna
 
 		public override void GetData(Control control)
 		{
-			DataMap dataMap = GetDataMap(control);
-			dataMap.Get();
+			GetDataMap(control).Get();
 		}
 
 		public override void SetData(Control control)
 		{
-			DataMap dataMap = GetDataMap(control);
-			dataMap.Set();
+			GetDataMap(control).Set();
 		}
 
 		public override Render FillRender(Render render)

@@ -129,7 +129,7 @@ namespace Lormebex.JamaBrzuszna
 				base[MIESNIAKI_OB_KEY] = c.MiesniakiRadio.Checked;
 				GetChildData(MIESNIAK_KEY, c.Miesniak, c.MiesniakSelector);
 				base[MIESNIAK_NAJWIEKSZY_KEY] = c.Najwiekszy.Checked;
-				base[MIESNIAK_WYMIAR_KEY] = GetRadioData(((Control)c.NajwiekszyPanel));
+				base[MIESNIAK_WYMIAR_KEY] = GetRadioData(c.NajwiekszyPanel);
 				base[MIESNIAK_SREDNICA_KEY] = c.Srednica.DoubleValue;
 				base[MIESNIAK_WYMIAR_X_KEY] = c.WymiaryX.DoubleValue;
 				base[MIESNIAK_WYMIAR_Y_KEY] = c.WymiaryY.DoubleValue;
@@ -209,7 +209,7 @@ namespace Lormebex.JamaBrzuszna
 				c.MiesniakiRadio.Checked = GetBool(MIESNIAKI_OB_KEY);
 				SetChildData(MIESNIAK_KEY, c.Miesniak, c.MiesniakSelector);
 				c.Najwiekszy.Checked = GetBool(MIESNIAK_NAJWIEKSZY_KEY);
-				SetRadioData(MIESNIAK_WYMIAR_KEY, (Control)c.NajwiekszyPanel);
+				SetRadioData(MIESNIAK_WYMIAR_KEY, c.NajwiekszyPanel);
 				c.Srednica.Text = GetDouble(MIESNIAK_SREDNICA_KEY).ToString(INV);
 				c.WymiaryX.Text = GetDouble(MIESNIAK_WYMIAR_X_KEY).ToString(INV);
 				c.WymiaryY.Text = GetDouble(MIESNIAK_WYMIAR_Y_KEY).ToString(INV);
@@ -269,7 +269,6 @@ namespace Lormebex.JamaBrzuszna
 
 			render.Font(Render.DefaultFont); render.NewLine(); render.Write("   "); render.SetMargin();
 			bool totalne = GetBool(MACICA_USUNIETA_KEY);
-			int total = GetInt(TOTALNE_KEY);
 			if(!totalne)
 			{
 				int ksztalt = GetInt(KSZTALT_KEY);

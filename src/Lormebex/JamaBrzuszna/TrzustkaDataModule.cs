@@ -47,13 +47,13 @@ namespace Lormebex.JamaBrzuszna
     {
       base.Initialize ();
 
-      base [GLOWA_KEY] = (double) 0;
-      base [TRZON_KEY] = (double) 0;
-      base [OGON_KEY] = (double) 0;
+      base [GLOWA_KEY] = 0.0;
+      base [TRZON_KEY] = 0.0;
+      base [OGON_KEY] = 0.0;
       base [ECHOGENICZNOSC_KEY] = 1;
       base [INNAECHOGENICZNOSC_KEY] = "";
       base [WIRSUNG_KEY] = 1;
-      base [WIRSUNG_SZEROKOSC_KEY] = (double) 0;
+      base [WIRSUNG_SZEROKOSC_KEY] = 0.0;
       base [ZMIANY_OBECNE_KEY] = false;
       base [ZMIANY_KEY] = new DataList (typeof (ZmianaTrzustkiDataModule));
       base [BADANIA_KEY] = 1;
@@ -127,14 +127,12 @@ namespace Lormebex.JamaBrzuszna
 
     public override void GetData (Control control)
     {
-      DataMap dataMap = GetDataMap (control);
-      dataMap.Get ();
+      GetDataMap (control).Get ();
     }
 
     public override void SetData (Control control)
     {
-      DataMap dataMap = GetDataMap (control);
-      dataMap.Set ();
+      GetDataMap (control).Set ();
     }
 
     public override Render FillRender(Render render)
